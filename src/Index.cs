@@ -1,0 +1,175 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data.OleDb;
+
+namespace PTCAnalysist
+{
+    public partial class Index : Form
+    {
+        DataSet ds = new DataSet();
+        public Index()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Each button swaps the embedded view inside gb_main for a new child form.
+        /// </summary>
+        private void btn_list_Click(object sender, EventArgs e)
+        {
+            gb_main.Text = ((Button)sender).Text;
+            // Uses whatever ds holds now. Before an import it has no tables, so the list is empty.
+            ListF index = new ListF(ds);    
+            index.TopLevel = false;
+            index.Parent = gb_main;
+            // Inset by 2 px in width and 15 px in height, placed at (1,13), to sit inside the
+            // group box frame below its caption.
+            index.Size = new System.Drawing.Size(gb_main.Size.Width - 2, gb_main.Size.Height - 15);
+            index.Location = new Point(1, 13);
+            index.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
+            | AnchorStyles.Left)
+            | AnchorStyles.Right)); 
+
+            // Clearing first removes the previously embedded form so views don't stack.
+            gb_main.Controls.Clear(); ;
+            gb_main.Controls.Add(index);
+            index.Show();
+        }
+
+        private void btn_analysis_Click(object sender, EventArgs e)
+        {
+            gb_main.Text = ((Button)sender).Text;
+            Analysist index = new Analysist(ds);
+            index.TopLevel = false;
+            index.Parent = gb_main;
+            index.Size = new System.Drawing.Size(gb_main.Size.Width - 2, gb_main.Size.Height - 15);
+            index.Location = new Point(1, 13);
+
+            index.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
+            | AnchorStyles.Left)
+            | AnchorStyles.Right));     
+
+            gb_main.Controls.Clear();;
+            gb_main.Controls.Add(index);
+            index.Show();
+        }
+
+        /// <summary>
+        /// At startup ds has no tables, so this shows an empty list.
+        /// </summary>
+        private void Index_Load(object sender, EventArgs e)
+        {
+            ListF index = new ListF(ds);
+            index.TopLevel = false;
+            index.Parent = gb_main;
+           index.Size = new System.Drawing.Size(gb_main.Size.Width-2, gb_main.Size.Height-15);
+           index.Location = new Point(1,13);
+           index.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
+           | AnchorStyles.Left)
+           | AnchorStyles.Right));     
+
+            gb_main.Controls.Clear(); ;
+            gb_main.Controls.Add(index);
+            index.Show();
+        }
+
+        //导入文件
+        private void pb_file_Click(object sender, EventArgs e)
+        {
+            string path = SelectPath();
+            if (string.IsNullOrEmpty(path))
+            {
+                return;
+            }
+            lab_path.Text = path;
+            // Replaces the shared ds, so the list and analysis buttons use the new file from now
+            // on.
+            ds = ExcelToDS(path);
+            ListF index = new ListF(ds);
+            index.TopLevel = false;
+            index.Parent = gb_main;
+            index.Size = new System.Drawing.Size(gb_main.Size.Width - 2, gb_main.Size.Height - 15);
+
+            index.Location = new Point(1, 13);
+
+            index.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
+            | AnchorStyles.Left)
+            | AnchorStyles.Right)); 
+        
+
+            
+            gb_main.Controls.Clear(); ;
+            gb_main.Controls.Add(index);
+            index.Show();
+        }
+
+        private string SelectPath()
+        {
+            string pathString = string.Empty;
+            OpenFileDialog openFile = new OpenFileDialog()
+            {
+                Filter = "Files (*.xls)|*.xls"
+            };
+            if (openFile.ShowDialog() == DialogResult.OK)
+                pathString = openFile.FileName;
+            return pathString;
+        }
+        public DataSet ExcelToDS(string Path)
+        {
+            // Jet with Excel 8.0 handles .xls. A path containing ".xlsx" switches to the ACE
+            // provider.
+            string strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path + ";Extended Properties=Excel 8.0;";
+
+            if (Path.IndexOf(".xlsx") > -1)
+            {
+                strConn = "Provider=Microsoft.ACE.OLEDB.12.0; Data Source=" + Path + "; Extended Properties=’Excel 12.0;HDR=YES;IMEX=1";
+            }
+            OleDbConnection conn = new OleDbConnection(strConn);
+            conn.Open();
+            string strExcel = "";
+            OleDbDataAdapter myCommand = null;
+            DataSet ds = null;
+            // Reads only the sheet named sheet1. The result lands in Tables[0], which ListF reads
+            // by column position.
+            strExcel = "select * from [sheet1$]";
+            myCommand = new OleDbDataAdapter(strExcel, strConn);
+            ds = new DataSet();
+            myCommand.Fill(ds, "table1");
+            return ds;
+
+
+        }
+
+        /// <summary>
+        /// Returns the passed name unchanged on cancel, so an empty argument makes the caller stop.
+        /// </summary>
+        string FolderDialog(string name)
+        {
+            string fileDialogTitleName = name;
+            FolderBrowserDialog fileDialogEx = new FolderBrowserDialog();
+            fileDialogEx.Description = "选择目录";
+            if (fileDialogEx.ShowDialog() == DialogResult.OK)
+            {
+                fileDialogTitleName = fileDialogEx.SelectedPath;
+            }
+            return fileDialogTitleName;
+        }
+
+        private void btn_download_Click(object sender, EventArgs e)
+        {
+            string folder = FolderDialog("");
+            if (string.IsNullOrEmpty(folder))
+            {
+                return;
+            }
+            // Writes the embedded blank template, replacing any existing ptc.xls in that folder.
+            string path1 = folder + "/ptc.xls";
+            File.WriteAllBytes(path1,PTCAnalysist.Properties.Resources.ptc);
+        }
+
+    }
+}
