@@ -34,7 +34,8 @@ namespace PTCAnalysist
             | AnchorStyles.Left)
             | AnchorStyles.Right)); 
 
-            // Clearing first removes the previously embedded form so views don't stack.
+            // Disposing first removes the previously embedded form so views don't stack or leak.
+            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != index).ToArray()) old.Dispose();
             gb_main.Controls.Clear(); ;
             gb_main.Controls.Add(index);
             index.Show();
@@ -53,6 +54,7 @@ namespace PTCAnalysist
             | AnchorStyles.Left)
             | AnchorStyles.Right));     
 
+            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != index).ToArray()) old.Dispose();
             gb_main.Controls.Clear();;
             gb_main.Controls.Add(index);
             index.Show();
@@ -72,6 +74,7 @@ namespace PTCAnalysist
            | AnchorStyles.Left)
            | AnchorStyles.Right));     
 
+            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != index).ToArray()) old.Dispose();
             gb_main.Controls.Clear(); ;
             gb_main.Controls.Add(index);
             index.Show();
@@ -102,6 +105,7 @@ namespace PTCAnalysist
         
 
             
+            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != index).ToArray()) old.Dispose();
             gb_main.Controls.Clear(); ;
             gb_main.Controls.Add(index);
             index.Show();
@@ -126,20 +130,22 @@ namespace PTCAnalysist
 
             if (Path.IndexOf(".xlsx") > -1)
             {
-                strConn = "Provider=Microsoft.ACE.OLEDB.12.0; Data Source=" + Path + "; Extended Properties=’Excel 12.0;HDR=YES;IMEX=1";
+                strConn = "Provider=Microsoft.ACE.OLEDB.12.0; Data Source=" + Path + "; Extended Properties='Excel 12.0;HDR=YES;IMEX=1'";
             }
-            OleDbConnection conn = new OleDbConnection(strConn);
-            conn.Open();
-            string strExcel = "";
-            OleDbDataAdapter myCommand = null;
-            DataSet ds = null;
-            // Reads only the sheet named sheet1. The result lands in Tables[0], which ListF reads
-            // by column position.
-            strExcel = "select * from [sheet1$]";
-            myCommand = new OleDbDataAdapter(strExcel, strConn);
-            ds = new DataSet();
-            myCommand.Fill(ds, "table1");
-            return ds;
+            using (OleDbConnection conn = new OleDbConnection(strConn))
+            {
+                conn.Open();
+                string strExcel = "";
+                OleDbDataAdapter myCommand = null;
+                DataSet ds = null;
+                // Reads only the sheet named sheet1. The result lands in Tables[0], which ListF reads
+                // by column position.
+                strExcel = "select * from [sheet1$]";
+                myCommand = new OleDbDataAdapter(strExcel, strConn);
+                ds = new DataSet();
+                myCommand.Fill(ds, "table1");
+                return ds;
+            }
 
 
         }

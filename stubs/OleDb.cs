@@ -5,9 +5,10 @@ using ExcelDataReader;
 
 namespace System.Data.OleDb
 {
-    public class OleDbConnection
+    public class OleDbConnection : IDisposable
     {
         private readonly string path;
+        private Stream file;
 
         public OleDbConnection(string connectionString)
         {
@@ -15,11 +16,16 @@ namespace System.Data.OleDb
         }
 
         /// <summary>
-        /// Fails, as the provider does, when the workbook cannot be opened.
+        /// Fails, as the provider does, when the workbook cannot be opened, and holds it until disposed.
         /// </summary>
         public void Open()
         {
-            File.OpenRead(path).Dispose();
+            file = new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.Read);
+        }
+
+        public void Dispose()
+        {
+            file?.Dispose();
         }
 
         internal static string DataSource(string connectionString)

@@ -76,7 +76,10 @@ namespace PTCAnalysist.Tests
         [Fact]
         public void ImportListsEachDeviceByItsLatestRecordWithItsIcon()
         {
-            ListF list = new ListF(index.ExcelToDS(sheet));
+            DataSet imported = index.ExcelToDS(sheet);
+            // The import lets go of the sheet, so it can be edited and saved again.
+            File.Open(sheet, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose();
+            ListF list = new ListF(imported);
             list.Show();
             DataGridView grid = Field<DataGridView>(list, "dgv_list");
 
