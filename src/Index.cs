@@ -23,41 +23,41 @@ namespace PTCAnalysist
         {
             gb_main.Text = ((Button)sender).Text;
             // Uses whatever ds holds now. Before an import it has no tables, so the list is empty.
-            ListF index = new ListF(ds);    
-            index.TopLevel = false;
-            index.Parent = gb_main;
+            ListF view = new ListF(ds);    
+            view.TopLevel = false;
+            view.Parent = gb_main;
             // Inset by 2 px in width and 15 px in height, placed at (1,13), to sit inside the
             // group box frame below its caption.
-            index.Size = new System.Drawing.Size(gb_main.Size.Width - 2, gb_main.Size.Height - 15);
-            index.Location = new Point(1, 13);
-            index.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
+            view.Size = new System.Drawing.Size(gb_main.Size.Width - 2, gb_main.Size.Height - 15);
+            view.Location = new Point(1, 13);
+            view.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
             | AnchorStyles.Left)
             | AnchorStyles.Right)); 
 
             // Disposing first removes the previously embedded form so views don't stack or leak.
-            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != index).ToArray()) old.Dispose();
-            gb_main.Controls.Clear(); ;
-            gb_main.Controls.Add(index);
-            index.Show();
+            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != view).ToArray()) old.Dispose();
+            gb_main.Controls.Clear();
+            gb_main.Controls.Add(view);
+            view.Show();
         }
 
         private void btn_analysis_Click(object sender, EventArgs e)
         {
             gb_main.Text = ((Button)sender).Text;
-            Analysist index = new Analysist(ds);
-            index.TopLevel = false;
-            index.Parent = gb_main;
-            index.Size = new System.Drawing.Size(gb_main.Size.Width - 2, gb_main.Size.Height - 15);
-            index.Location = new Point(1, 13);
+            Analysist view = new Analysist(ds);
+            view.TopLevel = false;
+            view.Parent = gb_main;
+            view.Size = new System.Drawing.Size(gb_main.Size.Width - 2, gb_main.Size.Height - 15);
+            view.Location = new Point(1, 13);
 
-            index.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
+            view.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
             | AnchorStyles.Left)
             | AnchorStyles.Right));     
 
-            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != index).ToArray()) old.Dispose();
-            gb_main.Controls.Clear();;
-            gb_main.Controls.Add(index);
-            index.Show();
+            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != view).ToArray()) old.Dispose();
+            gb_main.Controls.Clear();
+            gb_main.Controls.Add(view);
+            view.Show();
         }
 
         /// <summary>
@@ -65,19 +65,19 @@ namespace PTCAnalysist
         /// </summary>
         private void Index_Load(object sender, EventArgs e)
         {
-            ListF index = new ListF(ds);
-            index.TopLevel = false;
-            index.Parent = gb_main;
-           index.Size = new System.Drawing.Size(gb_main.Size.Width-2, gb_main.Size.Height-15);
-           index.Location = new Point(1,13);
-           index.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
+            ListF view = new ListF(ds);
+            view.TopLevel = false;
+            view.Parent = gb_main;
+           view.Size = new System.Drawing.Size(gb_main.Size.Width-2, gb_main.Size.Height-15);
+           view.Location = new Point(1,13);
+           view.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
            | AnchorStyles.Left)
            | AnchorStyles.Right));     
 
-            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != index).ToArray()) old.Dispose();
-            gb_main.Controls.Clear(); ;
-            gb_main.Controls.Add(index);
-            index.Show();
+            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != view).ToArray()) old.Dispose();
+            gb_main.Controls.Clear();
+            gb_main.Controls.Add(view);
+            view.Show();
         }
 
         //导入文件
@@ -92,23 +92,23 @@ namespace PTCAnalysist
             // Replaces the shared ds, so the list and analysis buttons use the new file from now
             // on.
             ds = ExcelToDS(path);
-            ListF index = new ListF(ds);
-            index.TopLevel = false;
-            index.Parent = gb_main;
-            index.Size = new System.Drawing.Size(gb_main.Size.Width - 2, gb_main.Size.Height - 15);
+            ListF view = new ListF(ds);
+            view.TopLevel = false;
+            view.Parent = gb_main;
+            view.Size = new System.Drawing.Size(gb_main.Size.Width - 2, gb_main.Size.Height - 15);
 
-            index.Location = new Point(1, 13);
+            view.Location = new Point(1, 13);
 
-            index.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
+            view.Anchor = ((((AnchorStyles.Top | AnchorStyles.Bottom)
             | AnchorStyles.Left)
             | AnchorStyles.Right)); 
         
 
             
-            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != index).ToArray()) old.Dispose();
-            gb_main.Controls.Clear(); ;
-            gb_main.Controls.Add(index);
-            index.Show();
+            foreach (Control old in gb_main.Controls.Cast<Control>().Where(c => c != view).ToArray()) old.Dispose();
+            gb_main.Controls.Clear();
+            gb_main.Controls.Add(view);
+            view.Show();
         }
 
         private string SelectPath()
