@@ -122,28 +122,25 @@ namespace PTCAnalysist
                 pathString = openFile.FileName;
             return pathString;
         }
-        public DataSet ExcelToDS(string Path)
+        public DataSet ExcelToDS(string path)
         {
             // Jet with Excel 8.0 handles .xls. A path containing ".xlsx" switches to the ACE
             // provider.
-            string strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path + ";Extended Properties=Excel 8.0;";
+            string strConn = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path + ";Extended Properties=Excel 8.0;";
 
-            if (Path.IndexOf(".xlsx") > -1)
+            if (path.IndexOf(".xlsx") > -1)
             {
-                strConn = "Provider=Microsoft.ACE.OLEDB.12.0; Data Source=" + Path + "; Extended Properties='Excel 12.0;HDR=YES;IMEX=1'";
+                strConn = "Provider=Microsoft.ACE.OLEDB.12.0; Data Source=" + path + "; Extended Properties='Excel 12.0;HDR=YES;IMEX=1'";
             }
             using (OleDbConnection conn = new OleDbConnection(strConn))
             {
                 conn.Open();
-                string strExcel = "";
-                OleDbDataAdapter myCommand = null;
-                DataSet ds = null;
                 // Reads only the sheet named sheet1. The result lands in Tables[0], which ListF reads
                 // by column position.
-                strExcel = "select * from [sheet1$]";
-                myCommand = new OleDbDataAdapter(strExcel, strConn);
-                ds = new DataSet();
-                myCommand.Fill(ds, "table1");
+                string strExcel = "select * from [sheet1$]";
+                OleDbDataAdapter adapter = new OleDbDataAdapter(strExcel, strConn);
+                DataSet ds = new DataSet();
+                adapter.Fill(ds, "table1");
                 return ds;
             }
 
