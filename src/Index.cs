@@ -148,18 +148,18 @@ namespace PTCAnalysist
         }
 
         /// <summary>
-        /// Returns the passed name unchanged on cancel, so an empty argument makes the caller stop.
+        /// Returns the passed default path unchanged on cancel, so an empty default makes the caller stop.
         /// </summary>
-        string FolderDialog(string name)
+        string FolderDialog(string defaultPath)
         {
-            string fileDialogTitleName = name;
-            FolderBrowserDialog fileDialogEx = new FolderBrowserDialog();
-            fileDialogEx.Description = "选择目录";
-            if (fileDialogEx.ShowDialog() == DialogResult.OK)
+            string selectedPath = defaultPath;
+            FolderBrowserDialog folderDialog = new FolderBrowserDialog();
+            folderDialog.Description = "选择目录";
+            if (folderDialog.ShowDialog() == DialogResult.OK)
             {
-                fileDialogTitleName = fileDialogEx.SelectedPath;
+                selectedPath = folderDialog.SelectedPath;
             }
-            return fileDialogTitleName;
+            return selectedPath;
         }
 
         private void btn_download_Click(object sender, EventArgs e)
@@ -170,8 +170,8 @@ namespace PTCAnalysist
                 return;
             }
             // Writes the embedded blank template, replacing any existing ptc.xls in that folder.
-            string path1 = folder + "/ptc.xls";
-            File.WriteAllBytes(path1,PTCAnalysist.Properties.Resources.ptc);
+            string templatePath = folder + "/ptc.xls";
+            File.WriteAllBytes(templatePath,PTCAnalysist.Properties.Resources.ptc);
         }
 
     }
