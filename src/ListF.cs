@@ -91,21 +91,21 @@ namespace PTCAnalysist
                     dgv_list.Rows[i].Cells[9].Value = dr.ItemArray[9].ToString();
                     dgv_list.Rows[i].Cells[10].Value = dr.ItemArray[10].ToString();
 
-                    ((DataGridViewImageCell)dgv_list.Rows[i].Cells["imgbs"]).Value = Properties.Resources.fm_0;
+                    dgv_list.Rows[i].Cells["imgbs"].Value = Properties.Resources.fm_0;
 
                     // The result text in column 10 picks the icon. Any other text, including
                     // empty, keeps fm_0.
                     if (dr.ItemArray[10].ToString() == "小漏")
                     {
-                        ((DataGridViewImageCell)dgv_list.Rows[i].Cells["imgbs"]).Value = Properties.Resources.fm_1;
+                        dgv_list.Rows[i].Cells["imgbs"].Value = Properties.Resources.fm_1;
                     }
                     else if (dr.ItemArray[10].ToString() == "中漏")
                     {
-                        ((DataGridViewImageCell)dgv_list.Rows[i].Cells["imgbs"]).Value = Properties.Resources.fm_2;
+                        dgv_list.Rows[i].Cells["imgbs"].Value = Properties.Resources.fm_2;
                     }
                     else if (dr.ItemArray[10].ToString() == "大漏")
                     {
-                        ((DataGridViewImageCell)dgv_list.Rows[i].Cells["imgbs"]).Value = Properties.Resources.fm_3;
+                        dgv_list.Rows[i].Cells["imgbs"].Value = Properties.Resources.fm_3;
                     }
                     // Cell 11 is the icon column, so sheet column 11 goes one cell further, into
                     // cell 12.
@@ -134,19 +134,19 @@ namespace PTCAnalysist
                 dgv_list.Rows[i].Cells[9].Value = dr.ItemArray[9].ToString();
                 dgv_list.Rows[i].Cells[10].Value = dr.ItemArray[10].ToString();
 
-                ((DataGridViewImageCell)dgv_list.Rows[i].Cells["imgbs"]).Value = Properties.Resources.fm_0;
+                dgv_list.Rows[i].Cells["imgbs"].Value = Properties.Resources.fm_0;
 
                 if (dr.ItemArray[10].ToString() == "小漏")
                 {
-                    ((DataGridViewImageCell)dgv_list.Rows[i].Cells["imgbs"]).Value = Properties.Resources.fm_1;
+                    dgv_list.Rows[i].Cells["imgbs"].Value = Properties.Resources.fm_1;
                 }
                 else if (dr.ItemArray[10].ToString() == "中漏")
                 {
-                    ((DataGridViewImageCell)dgv_list.Rows[i].Cells["imgbs"]).Value = Properties.Resources.fm_2;
+                    dgv_list.Rows[i].Cells["imgbs"].Value = Properties.Resources.fm_2;
                 }
                 else if (dr.ItemArray[10].ToString() == "大漏")
                 {
-                    ((DataGridViewImageCell)dgv_list.Rows[i].Cells["imgbs"]).Value = Properties.Resources.fm_3;
+                    dgv_list.Rows[i].Cells["imgbs"].Value = Properties.Resources.fm_3;
                 }
                 dgv_list.Rows[i].Cells[12].Value = dr.ItemArray[11].ToString();
                 i++;
@@ -180,10 +180,10 @@ namespace PTCAnalysist
             {
                 this.dgv_list.Rows[e.RowIndex].Selected = true;
                 string id = dgv_list.Rows[e.RowIndex].Cells[2].Value.ToString();
-                ListF df = new ListF(dic_res[id]);
-                df.FormBorderStyle = FormBorderStyle.FixedSingle;
-                df.Text = dgv_list.Rows[e.RowIndex].Cells[3].Value.ToString() + " 历史数据";
-                df.Show();
+                ListF history = new ListF(dic_res[id]);
+                history.FormBorderStyle = FormBorderStyle.FixedSingle;
+                history.Text = dgv_list.Rows[e.RowIndex].Cells[3].Value.ToString() + " 历史数据";
+                history.Show();
             }
             catch
             {
